@@ -1,0 +1,39 @@
+using UnityEngine;
+
+public partial class SoldierControl : MonoBehaviour
+{
+    public SoldierControl()
+    {
+    }
+
+    void Start()
+    {
+        animator = GetComponent<Animator>();
+        // Layer 1 is forced to full weight only when the controller has a second layer; with one
+        // layer, index 1 would be out of range.
+        if (animator.layerCount > 1)
+        {
+            animator.SetLayerWeight(1, 1.0f);
+        }
+    }
+
+    void Update()
+    {
+        float curY = Input.GetAxis("Horizontal");
+        float curZ = Input.GetAxis("Vertical");
+        if (animator)
+        {
+            animator.SetFloat("Speed", curZ);
+            animator.SetFloat("Direction", curY);
+            // Aim is rewritten every frame, so releasing Shift clears it immediately.
+            if (Input.GetKey(KeyCode.LeftShift))
+            {
+                animator.SetBool("Aim", true);
+            }
+            else
+            {
+                animator.SetBool("Aim", false);
+            }
+        }
+    }
+}
