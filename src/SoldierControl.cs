@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class SoldierControl : MonoBehaviour
 {
+    Animator animator;
+
     public SoldierControl()
     {
     }
