@@ -4,10 +4,6 @@ public partial class SoldierControl : MonoBehaviour
 {
     Animator animator;
 
-    public SoldierControl()
-    {
-    }
-
     void Start()
     {
         animator = GetComponent<Animator>();
