@@ -17,12 +17,12 @@ public partial class SoldierControl : MonoBehaviour
 
     void Update()
     {
-        float curY = Input.GetAxis("Horizontal");
-        float curZ = Input.GetAxis("Vertical");
+        float horizontal = Input.GetAxis("Horizontal");
+        float vertical = Input.GetAxis("Vertical");
         if (animator)
         {
-            animator.SetFloat("Speed", curZ);
-            animator.SetFloat("Direction", curY);
+            animator.SetFloat("Speed", vertical);
+            animator.SetFloat("Direction", horizontal);
             // Aim is rewritten every frame, so releasing Shift clears it immediately.
             if (Input.GetKey(KeyCode.LeftShift))
             {
